@@ -113,7 +113,7 @@ namespace WpfApp1
             this.btn_Close.TabStop = false;
             this.btn_Close.Text = "X";
             this.btn_Close.UseVisualStyleBackColor = false;
-            this.btn_Close.Click += new System.EventHandler(this.btn_Close_Click_1);
+            this.btn_Close.Click += new System.EventHandler(this.btn_Close_Click);
             // 
             // btn_Hide
             // 
@@ -331,6 +331,7 @@ namespace WpfApp1
             this.lbl_PostionSetscnt.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_PostionSetscnt.Validating += new System.ComponentModel.CancelEventHandler(this.lbl_PostionSetscnt_Validating);
             this.lbl_PostionSetscnt.Validated += new System.EventHandler(this.lbl_PostionSetscnt_Validated);
+            this.lbl_PostionSetscnt.TextChanged += new System.EventHandler(this.lbl_PostionSetscnt_Validated);
             // 
             // lbl_PostionSets
             // 

@@ -382,7 +382,7 @@ namespace WpfApp1
         /// </summary>
         private void btn_ConfirmModify_Click(object sender, EventArgs e)
         {
-            MouseEventArgs me = (MouseEventArgs)e;
+            MouseEventArgs me = e as MouseEventArgs ?? new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0);
             if (me.Button == MouseButtons.Right)
             {
                 btn_ConfirmModify.Hide();
@@ -461,16 +461,18 @@ namespace WpfApp1
         private void txt_TraceTPPercent_KeyPress(object sender, KeyPressEventArgs e)
         {
             
-            // KeyPress fires before the typed character is inserted, so this snapshot and Text
-            // hold the same text in this handler.
-            string tjj = (sender as TextBox).Text;
+            // KeyPress fires before the typed character is inserted, so this is the text the key
+            // would make: the character put at the caret, over any selection.
+            TextBox tb = sender as TextBox;
+            string tjj = tb.Text.Remove(tb.SelectionStart, tb.SelectionLength).Insert(tb.SelectionStart, e.KeyChar.ToString());
             TextboxOnlyNumber(sender, e);
+            if (char.IsControl(e.KeyChar)) { return; }
             double result=0;
-            if (double.TryParse((sender as TextBox).Text, out result))
+            if (double.TryParse(tjj, out result))
             {
-                if (result < 0 || result > 100) { (sender as TextBox).Text = tjj; }
+                if (result < 0 || result > 100) { e.Handled = true; }
             }
-            else { (sender as TextBox).Text = tjj; }
+            else { e.Handled = true; }
         }
 
         /// <summary>
