@@ -10,14 +10,14 @@ namespace WpfApp1
     public partial class Form1 : Form
     {
         const int HT_MOVE = 0x0002;
-        const int HT_LEFT = 0;
-        const int HT_RIGHT = 742-2;
-        const int HT_TOP = 0;
-        const int HT_BOTTOM = 874-34;
-        const int HT_TOPLEFT = 0x0002;
-        const int HT_TOPRIGHT = 742;
-        const int HT_BOTTOMLEFT = 874-34;
-        const int HT_BOTTOMRIGHT = 874-34;
+        const int HT_LEFT = 10;
+        const int HT_RIGHT = 11;
+        const int HT_TOP = 12;
+        const int HT_BOTTOM = 15;
+        const int HT_TOPLEFT = 13;
+        const int HT_TOPRIGHT = 14;
+        const int HT_BOTTOMLEFT = 16;
+        const int HT_BOTTOMRIGHT = 17;
         const int WM_NCHITTEST = 0x84;
         const int WM_SIZE = 5;//拉長與縮短視窗事件
         const int BasicDis = 10;
@@ -53,10 +53,10 @@ namespace WpfApp1
             Point vPoint = this.PointToClient(Cursor.Position);
             switch (message.Msg)
             {
-                // This case does not call base.WndProc, so the only hit-test codes the system sees
-                // are the ones chosen below.
+                // A point inside none of the rectangles goes to base.WndProc, which reports it as
+                // client area.
                 case WM_NCHITTEST://設定滑鼠區域在什麼地方.
-                    this.Text = DateTime.Now.ToString();
+                    System.Diagnostics.Debug.WriteLine(DateTime.Now.ToString());
                     if (TopLeft.Contains(vPoint))//最上左
                         message.Result = (IntPtr)HT_TOPLEFT;
                     else
@@ -76,6 +76,8 @@ namespace WpfApp1
                         message.Result = (IntPtr)HT_RIGHT;
                     else if (Bottom.Contains(vPoint))
                         message.Result = (IntPtr)HT_BOTTOM;
+                    else
+                        base.WndProc(ref message);
                     break;
                 // Double-clicks on the non-client area are dropped and never reach base.WndProc.
                 case 0xA3://WM_NCLBUTTONDBLCLK
@@ -208,7 +210,7 @@ namespace WpfApp1
 
             if (e == null)
             {
-                myValues[0] = Type.GetType(mes[0].ParameterType.BaseType.FullName).GetProperty("Empty");
+                myValues[0] = EventArgs.Empty;
             }
             else
                 myValues[0] = e;
@@ -486,7 +488,7 @@ namespace WpfApp1
             {
                 if (nn == 0) { this.btn_CloseAllPos.Enabled=false ;btn_CloseAllPos.Visible=false; }
                 else {btn_CloseAllPos.Enabled=true ; btn_CloseAllPos.Visible=true; }
-                MessageBox.Show(nn.ToString());
+                System.Diagnostics.Debug.WriteLine(nn.ToString());
             }
         }
         /// <summary>

@@ -104,15 +104,7 @@ namespace WpfApp1.Tests
         public void CloseAllButtonFollowsThePositionSetCount()
         {
             using (Form1 form = Shown())
-            using (Timer closer = new Timer { Interval = 200 })
             {
-                // Closes the message box that the handler shows.
-                closer.Tick += (s, e) =>
-                {
-                    foreach (Form open in Application.OpenForms)
-                        if (open != form) { open.Close(); return; }
-                };
-                closer.Start();
                 Button closeAll = Find<Button>(form, "btn_CloseAllPos");
                 Label receiver = Find<Label>(form, "lbl_Receiver");
                 receiver.Text = "lbl_PostionSetscnt|0|0";
@@ -197,6 +189,19 @@ namespace WpfApp1.Tests
         }
 
         [Fact]
+        public void CallObjectEventPassesEmptyArgsWhenNoneAreGiven()
+        {
+            using (Form1 form = Shown())
+            {
+                EventArgs got = null;
+                Button hide = Find<Button>(form, "btn_Hide");
+                hide.Click += (s, e) => got = e;
+                Call(form, "callObjectEvent", hide, "OnClick", null);
+                Assert.Same(EventArgs.Empty, got);
+            }
+        }
+
+        [Fact]
         public void CloseAllButtonColoursOnPressAndClearsOnRelease()
         {
             using (Form1 form = Shown())
@@ -210,7 +215,7 @@ namespace WpfApp1.Tests
         }
 
         [Fact]
-        public void HitTestMovesFromTheStripAndSwallowsDoubleClicks()
+        public void HitTestMovesFromTheStripResizesFromEdgesAndSwallowsDoubleClicks()
         {
             using (Form1 form = Shown())
             {
@@ -221,9 +226,16 @@ namespace WpfApp1.Tests
                     message.Result = (IntPtr)99;
                     return ((Message)Call(form, "WndProc", message)[0]).Result;
                 };
+                int w = form.ClientSize.Width, h = form.ClientSize.Height;
                 Assert.Equal((IntPtr)2, answer(0x84, new Point(100, 20)));
-                Assert.Equal((IntPtr)2, answer(0x84, new Point(3, 3)));
-                Assert.Equal((IntPtr)742, answer(0x84, new Point(form.ClientSize.Width - 3, 3)));
+                Assert.Equal((IntPtr)13, answer(0x84, new Point(3, 3)));
+                Assert.Equal((IntPtr)14, answer(0x84, new Point(w - 3, 3)));
+                Assert.Equal((IntPtr)16, answer(0x84, new Point(3, h - 3)));
+                Assert.Equal((IntPtr)17, answer(0x84, new Point(w - 3, h - 3)));
+                Assert.Equal((IntPtr)12, answer(0x84, new Point(100, 3)));
+                Assert.Equal((IntPtr)10, answer(0x84, new Point(3, h - 30)));
+                Assert.Equal((IntPtr)11, answer(0x84, new Point(w - 3, h - 30)));
+                Assert.Equal((IntPtr)15, answer(0x84, new Point(100, h - 3)));
                 Assert.Equal((IntPtr)99, answer(0xA3, new Point(100, 20)));
             }
         }
